@@ -16,9 +16,7 @@ namespace Common
         /// </summary>
         public static string Gethtml(string url, ref string cookie)
         {
-            string result = null;
-            result = Request(url, null, ref cookie);
-            return result;
+            return Request(url, null, ref cookie);
         }
 
         /// <summary>
@@ -26,9 +24,7 @@ namespace Common
         /// </summary>
         public static string PostData(string url, string data, ref string cookie)
         {
-            string result = null;
-            result = Request(url, data, ref cookie);
-            return result;
+            return Request(url, data, ref cookie);
         }
 
         private static string Request(string url, string data, ref string cookie)
